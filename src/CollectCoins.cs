@@ -1,0 +1,48 @@
+using UnityEngine;
+
+public class CollectCoins : MonoBehaviour
+{
+	public GameObject coinVfx;
+
+	public AudioSource coisSound;
+
+	private GameUI ui;
+
+	private void Start()
+	{
+		ui = Object.FindObjectOfType<GameUI>();
+	}
+
+	private void Update()
+	{
+	}
+
+	private void OnDestroy()
+	{
+		if ((bool)coisSound)
+		{
+			coisSound.enabled = true;
+		}
+		if ((bool)ui)
+		{
+			// Coins are only awarded when a GameUI was found at Start.
+			Data.Instance.SetCoins(Data.Instance.GetCoins() + 10);
+			ui.panels.money.text = Data.Instance.GetCoins().ToString();
+		}
+		if ((bool)coinVfx)
+		{
+			// Unparent first, or the effect is destroyed along with this coin.
+			coinVfx.transform.SetParent(null);
+			coinVfx.SetActive(true);
+			coinVfx.GetComponent<DestroyVfx>().enabled = true;
+		}
+	}
+
+	private void OnTriggerEnter(Collider other)
+	{
+		if (other.gameObject.CompareTag("Vehicle"))
+		{
+			Object.Destroy(base.gameObject);
+		}
+	}
+}
