@@ -1,0 +1,5 @@
+public static class GlobalConstant
+{
+	public static int totalKill;
+	public static bool bottleFinish;
+}

@@ -1,0 +1,1 @@
+dotnet run | grep -x 'Money: 10, bottles: 1'
