@@ -1,11 +1,13 @@
 // Plays the engine's part.
 using UnityEngine;
-using UnityEngine.UI;
 
-GameUI ui = new GameUI { panels = new Panels { money = new Text() } };
-GameObject coin = new GameObject();
+GameUI ui = new() { panels = new() { money = new() } };
+GameObject coin = new(), left = new();
 new CollectCoins { gameObject = coin };
+new CollectCoins { gameObject = left };
 coin.SendMessage("Start");
-coin.SendMessage("OnTriggerEnter", new Collider { gameObject = new GameObject { tag = "Vehicle" } });
-new BottleEffectController { gameObject = new GameObject(), paticleEffect = new GameObject() }.BottleBlast();
+left.SendMessage("Start");
+coin.SendMessage("OnTriggerEnter", new Collider { gameObject = new() { tag = "Vehicle" } });
+Object.Destroy(left);
+new BottleEffectController { gameObject = new(), paticleEffect = new() }.BottleBlast();
 System.Console.WriteLine("Money: " + ui.panels.money.text + ", bottles: " + GlobalConstant.totalKill);

@@ -8,6 +8,8 @@ public class CollectCoins : MonoBehaviour
 
 	private GameUI ui;
 
+	private bool collected;
+
 	private void Start()
 	{
 		ui = Object.FindObjectOfType<GameUI>();
@@ -19,6 +21,10 @@ public class CollectCoins : MonoBehaviour
 
 	private void OnDestroy()
 	{
+		if (!collected)
+		{
+			return;
+		}
 		if ((bool)coisSound)
 		{
 			coisSound.enabled = true;
@@ -42,6 +48,7 @@ public class CollectCoins : MonoBehaviour
 	{
 		if (other.gameObject.CompareTag("Vehicle"))
 		{
+			collected = true;
 			Object.Destroy(base.gameObject);
 		}
 	}

@@ -6,7 +6,6 @@ public class GameUI : MonoBehaviour
 	public Panels panels;
 }
 
-[System.Serializable]
 public class Panels
 {
 	public Text money;
