@@ -25,17 +25,17 @@ public class CollectCoins : MonoBehaviour
 		{
 			return;
 		}
-		if ((bool)coisSound)
+		if (coisSound)
 		{
 			coisSound.enabled = true;
 		}
-		if ((bool)ui)
+		if (ui)
 		{
 			// Coins are only awarded when a GameUI was found at Start.
 			Data.Instance.SetCoins(Data.Instance.GetCoins() + 10);
 			ui.panels.money.text = Data.Instance.GetCoins().ToString();
 		}
-		if ((bool)coinVfx)
+		if (coinVfx)
 		{
 			// Unparent first, or the effect is destroyed along with this coin.
 			coinVfx.transform.SetParent(null);
