@@ -49,7 +49,7 @@ public class CollectCoins : MonoBehaviour
 		if (other.gameObject.CompareTag("Vehicle"))
 		{
 			collected = true;
-			Object.Destroy(base.gameObject);
+			Object.Destroy(gameObject);
 		}
 	}
 }
